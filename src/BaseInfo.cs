@@ -1,6 +1,4 @@
 using System;
-using FennoNex.Framework.Common.DomainModule;
-using FennoNex.Framework.Common.Attributes.Validate;
 using FennoNex.Framework.Common.Attributes;
 
 namespace FennoNex.Material.DomainModule 

@@ -1,9 +1,6 @@
 using System;
 
 using FennoNex.Framework.Common.Attributes;
-using FennoNex.Framework.Common.Attributes.Security;
-using FennoNex.Framework.Common.Attributes.Validate;
-using FennoNex.Framework.Common.DomainModule;
 
 
 namespace FennoNex.Material.DomainModule

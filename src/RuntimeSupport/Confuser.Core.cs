@@ -5,6 +5,7 @@ using System.IO;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
+using FennoNex.Framework.Common.Attributes;
 
 namespace RuntimeSupport {
     internal class ModuleInitializer {
