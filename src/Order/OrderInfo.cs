@@ -185,7 +185,7 @@ namespace FennoNex.Material.DomainModule.Order
                 {
                     _refundStatusName = "未申请退款";
                 }
-                if (OrderStatus == (int)Common.FennoNexEnum.RefundStatus.Refunded)
+                if (RefundStatus == (int)Common.FennoNexEnum.RefundStatus.Refunded)
                 {
                     _refundStatusName = "退款中";
                 }
