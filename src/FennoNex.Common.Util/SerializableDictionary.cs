@@ -1,13 +1,75 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
 
 namespace FennoNex.Common.Util
 {
     /// <summary>
-    /// 可序列化的字典
+    /// 可序列化的字典：可经 BinaryFormatter 与 XmlSerializer 序列化。
+    /// Each pair is written as an item element holding a key and a value element.
     /// </summary>
     [Serializable]
-    public class SerializableDictionary<TKey, TValue> : Dictionary<TKey, TValue>
+    public class SerializableDictionary<TKey, TValue> : Dictionary<TKey, TValue>, IXmlSerializable
     {
+        public SerializableDictionary()
+        {
+        }
+
+        protected SerializableDictionary(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+
+        public XmlSchema GetSchema()
+        {
+            return null;
+        }
+
+        public void ReadXml(XmlReader reader)
+        {
+            XmlSerializer keySerializer = new XmlSerializer(typeof(TKey));
+            XmlSerializer valueSerializer = new XmlSerializer(typeof(TValue));
+            bool isEmpty = reader.IsEmptyElement;
+            reader.Read();
+            if (isEmpty)
+            {
+                return;
+            }
+            reader.MoveToContent();
+            while (reader.NodeType != XmlNodeType.EndElement)
+            {
+                reader.ReadStartElement("item");
+                reader.ReadStartElement("key");
+                TKey key = (TKey)keySerializer.Deserialize(reader);
+                reader.ReadEndElement();
+                reader.ReadStartElement("value");
+                TValue value = (TValue)valueSerializer.Deserialize(reader);
+                reader.ReadEndElement();
+                reader.ReadEndElement();
+                this.Add(key, value);
+                reader.MoveToContent();
+            }
+            reader.ReadEndElement();
+        }
+
+        public void WriteXml(XmlWriter writer)
+        {
+            XmlSerializer keySerializer = new XmlSerializer(typeof(TKey));
+            XmlSerializer valueSerializer = new XmlSerializer(typeof(TValue));
+            foreach (KeyValuePair<TKey, TValue> pair in this)
+            {
+                writer.WriteStartElement("item");
+                writer.WriteStartElement("key");
+                keySerializer.Serialize(writer, pair.Key);
+                writer.WriteEndElement();
+                writer.WriteStartElement("value");
+                valueSerializer.Serialize(writer, pair.Value);
+                writer.WriteEndElement();
+                writer.WriteEndElement();
+            }
+        }
     }
 }
