@@ -99,11 +99,14 @@ namespace FennoNex.Material.DomainModule.Template
 
         /// <summary>
         /// Equality looks only at ProvinceAreaID, so the same ID with different names counts as
-        /// equal. The argument is unboxed directly, so null or any other type throws instead of
-        /// returning false.
+        /// equal. Null or any other type is never equal.
         /// </summary>
         public override bool Equals(object obj)
         {
+            if (!(obj is TemplateProvinceInfo))
+            {
+                return false;
+            }
             return ProvinceAreaID == ((TemplateProvinceInfo)obj).ProvinceAreaID;
         }
 
@@ -168,16 +171,20 @@ namespace FennoNex.Material.DomainModule.Template
 
         /// <summary>
         /// Cities are equal when CityAreaID matches; CityName is ignored. A null argument or one of
-        /// another type throws.
+        /// another type is never equal.
         /// </summary>
         public override bool Equals(object obj)
         {
+            if (!(obj is TemplateCityInfo))
+            {
+                return false;
+            }
             return CityAreaID == ((TemplateCityInfo)obj).CityAreaID;
         }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return CityAreaID == null ? 0 : CityAreaID.GetHashCode();
         }
     }
 

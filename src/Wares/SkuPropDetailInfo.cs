@@ -104,6 +104,10 @@ namespace FennoNex.Material.DomainModule.Wares
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool operator ==(SkuPropDetailInfo obj1, SkuPropDetailInfo obj2)
         {
+            if (ReferenceEquals(obj1, null) || ReferenceEquals(obj2, null))
+            {
+                return ReferenceEquals(obj1, obj2);
+            }
             return ((obj1.Pid == obj2.Pid) &&
                     (obj1.Vid == obj2.Vid));
         }
@@ -111,20 +115,36 @@ namespace FennoNex.Material.DomainModule.Wares
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool operator !=(SkuPropDetailInfo obj1, SkuPropDetailInfo obj2)
         {
+            if (ReferenceEquals(obj1, null) || ReferenceEquals(obj2, null))
+            {
+                return !ReferenceEquals(obj1, obj2);
+            }
             return ((obj1.Pid != obj2.Pid) ||
                     (obj1.Vid != obj2.Vid));
         }
 
         /// <summary>
-        /// This matches the operators: names take no part in the comparison.
+        /// This matches the operators: names take no part in the comparison. Null or another type
+        /// is never equal.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object obj)
         {
+            if (!(obj is SkuPropDetailInfo))
+            {
+                return false;
+            }
             return ((this.Pid ==
                      ((SkuPropDetailInfo)obj).Pid) &&
                     (this.Vid ==
                      ((SkuPropDetailInfo)obj).Vid));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override int GetHashCode()
+        {
+            return ((this.Pid == null ? 0 : this.Pid.GetHashCode()) ^
+                    (this.Vid == null ? 0 : this.Vid.GetHashCode()));
         }
     }
 }

@@ -65,6 +65,11 @@ namespace FennoNex.Material.DomainModule.Wares
             SkuPidPNamePairInfo other = obj as SkuPidPNamePairInfo;
             return other != null && this.Pid == other.Pid;
         }
+
+        public override int GetHashCode()
+        {
+            return this.Pid == null ? 0 : this.Pid.GetHashCode();
+        }
         #endregion
 
         #region [ Properties ]

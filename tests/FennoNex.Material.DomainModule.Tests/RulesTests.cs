@@ -48,6 +48,8 @@ namespace FennoNex.Material.DomainModule.Tests
             Assert.True(black == new SkuPropDetailInfo("1", "10", "Colour", "Black"));
             Assert.True(black != new SkuPropDetailInfo("1", "11", "颜色", "黑色"));
             Assert.False(black == new SkuPropDetailInfo("2", "10", "颜色", "黑色"));
+            Assert.False(black == null);
+            Assert.True(black != null);
         }
 
         [Fact]
@@ -61,6 +63,7 @@ namespace FennoNex.Material.DomainModule.Tests
             Assert.False(pairs[0].Equals(null));
             Assert.Equal(0, cities.IndexOf(new TemplateCityInfo("110100", "Beijing")));
             Assert.Equal(-1, cities.IndexOf(new TemplateCityInfo("120100", "北京")));
+            Assert.Single(new HashSet<TemplateCityInfo> { cities[0], new TemplateCityInfo("110100", "Beijing") });
         }
     }
 }
