@@ -89,14 +89,13 @@ namespace FennoNex.Material.DomainModule.Wares
                 }
                 this._skuPropDetail =
                     new SerializableDictionary<string, SkuPropDetailInfo>();
-                // Split keeps empty entries. An empty string or a trailing ';' therefore yields an
-                // empty segment, which fails the part count below and throws.
+                // Empty segments, from an empty string or a trailing ';', are skipped.
                 string[] strArray =
                     this.SkuPropNameValue.Split(
                         new char[]
                         {
                             ';'
-                        });
+                        }, StringSplitOptions.RemoveEmptyEntries);
                 for (int i = 0; i < strArray.Length; i++)
                 {
                     string[] strArray2 =

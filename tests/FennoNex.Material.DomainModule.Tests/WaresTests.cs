@@ -73,5 +73,12 @@ namespace FennoNex.Material.DomainModule.Tests
         {
             Assert.Empty(new WaresSkuInfo().SkuPropDetail);
         }
+
+        [Fact]
+        public void SkuPropDetailSkipsEmptySegments()
+        {
+            Assert.Empty(new WaresSkuInfo { SkuPropNameValue = "" }.SkuPropDetail);
+            Assert.Equal("XL", new WaresSkuInfo { SkuPropNameValue = "20509:28383:XL;" }.SkuPropDetail["20509"].VName);
+        }
     }
 }
