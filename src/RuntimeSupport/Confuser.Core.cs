@@ -42,7 +42,7 @@ internal static void Register() {
                 new EmbeddedAssemblyResolver();
             }
         }
-[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         private Assembly OnAssemblyResolve(object sender, ResolveEventArgs
  args) {
             if (loadedAssemblies == null) {
